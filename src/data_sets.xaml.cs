@@ -1,0 +1,26 @@
+using System.Data.SQLite;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Kraftstoffrechner
+{
+    /// <summary>
+    /// Interaktionslogik für data_sets.xaml
+    /// </summary>
+    public partial class data_sets : Page
+    {
+        public data_sets()
+        {
+            InitializeComponent();
+        }
+
+        private void delete_all_btn_Click(object sender, RoutedEventArgs e)
+        {
+            applydelete e1 = new applydelete();
+
+            // Show is modeless, so each click opens another confirmation window and nothing here
+            // waits for its answer.
+            e1.Show();
+        }
+    }
+}
