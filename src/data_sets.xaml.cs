@@ -16,11 +16,9 @@ namespace Kraftstoffrechner
 
         private void delete_all_btn_Click(object sender, RoutedEventArgs e)
         {
-            applydelete e1 = new applydelete();
-
             // Show is modeless, so each click opens another confirmation window and nothing here
             // waits for its answer.
-            e1.Show();
+            new applydelete().Show();
         }
     }
 }
